@@ -1,0 +1,38 @@
+using System;
+using MHLab.Patch.Core.Serializing;
+
+namespace MHLab.Patch.Launcher.Wpf.Serializing
+{
+    public class JsonSerializer : ISerializer
+    {
+        public JsonSerializer()
+        {
+        }
+        
+        public string Serialize<TObject>(TObject obj) where TObject : IJsonSerializable
+        {
+            return global::MHLab.Patch.Core.Serializing.JsonUtility.ToJson(obj);
+        }
+
+        /// <summary>
+        /// TObject needs a public parameterless constructor, because Activator.CreateInstance
+        /// builds the empty instance that the JSON is parsed into.
+        /// </summary>
+        public TObject Deserialize<TObject>(string data) where TObject : IJsonSerializable
+        {
+            var res = Activator.CreateInstance<TObject>();
+            global::MHLab.Patch.Core.Serializing.JsonUtility.Parse(res, data);
+
+            return res;
+        }
+        
+        /// <summary>
+        /// Fills the given instance in place and returns that same object.
+        /// </summary>
+        public TObject DeserializeOn<TObject>(TObject obj, string data) where TObject : IJsonSerializable
+        {
+            global::MHLab.Patch.Core.Serializing.JsonUtility.Parse(obj, data);
+            return obj;
+        }
+    }
+}
