@@ -210,7 +210,7 @@ public class PPDAdapter
         // ----- Step 3: vendor setup parameters -----
         ExtractVendorConfig();
 
-        GPCVendorInfo vendorInfo = new GPCVendorInfo();
+        GPCVendorConfiguration vendorInfo = new GPCVendorConfiguration();
         // Example: 1051019907 and "1" give "1051019907_1".
         vendorInfo.peapodKey = string.Format("{0}_{1}",WindowsEnGameId, PeapodKeyTypeDownloader);
         vendorInfo.version = updaterVer;

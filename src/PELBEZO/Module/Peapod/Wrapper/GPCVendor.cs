@@ -17,7 +17,7 @@ namespace PELBEZO.Module.Peapod.Wrapper
         /// The second argument is passed straight to native code; PPDAdapter always passes an empty
         /// string.
         /// </summary>
-        public GPCVendor(GPCVendorInfo conf, string cipherFileOfAwsConf)
+        public GPCVendor(GPCVendorConfiguration conf, string cipherFileOfAwsConf)
         {
             m_vendor = PPDSDK_API.GPCVendor_CreateFromCipher(conf, cipherFileOfAwsConf);
         }
