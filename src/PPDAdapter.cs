@@ -303,23 +303,23 @@ public class PPDAdapter
         // Expects a name like "x_12-34.exe": the digits between the last '_' and the last '-'
         // become the first part, and those between the '-' and ".exe" become the second. That
         // example gives "12-34".
-        int extens = fullName.LastIndexOf(".exe");
-        int uskey = fullName.LastIndexOf("-");
-        int key = fullName.LastIndexOf("_");
+        int extensionIndex = fullName.LastIndexOf(".exe");
+        int dashIndex = fullName.LastIndexOf("-");
+        int underscoreIndex = fullName.LastIndexOf("_");
         // "0-0" is returned without caching, so a malformed name is parsed again on every call.
-        if (key < 0 || uskey < 0 || extens < 0)
+        if (underscoreIndex < 0 || dashIndex < 0 || extensionIndex < 0)
         {
             return "0-0";
         }
         // The separators must appear in the order '_', '-', ".exe"; otherwise the Substring
         // lengths would be negative.
-        if (key >= uskey || uskey >= extens)
+        if (underscoreIndex >= dashIndex || dashIndex >= extensionIndex)
         {
             return "0-0";
         }
         // A part that is not a number parses to 0, so "x_ab-34.exe" gives "0-34".
-        long.TryParse(fullName.Substring(key + 1, uskey - key - 1), out long vid);
-        long.TryParse(fullName.Substring(uskey + 1, extens - uskey - 1), out long aid);
+        long.TryParse(fullName.Substring(underscoreIndex + 1, dashIndex - underscoreIndex - 1), out long vid);
+        long.TryParse(fullName.Substring(dashIndex + 1, extensionIndex - dashIndex - 1), out long aid);
         venderCode = string.Format("{0}-{1}", vid, aid);
         return venderCode;
 
