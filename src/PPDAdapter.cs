@@ -253,7 +253,7 @@ public class PPDAdapter
             // One byte longer than the UTF-8 data; the new array is zeroed, so the last byte is
             // the NUL terminator.
             byte[] res = new byte[arr.Length + 1];
-            System.Buffer.BlockCopy(arr, 0, res, 0, arr.Length);
+            Buffer.BlockCopy(arr, 0, res, 0, arr.Length);
 
             return res;
         }

@@ -24,11 +24,11 @@ namespace PELBEZO.Module.Peapod.Wrapper
 
         public void SetContext(IntPtr context)
         {
-            PInvoke.PPDSDK_API.GPCVendor_SetContext(m_vendor, context);
+            PPDSDK_API.GPCVendor_SetContext(m_vendor, context);
         }
         public void SetUserId(string userId)
         {
-            PInvoke.PPDSDK_API.GPCVendor_SetUser(m_vendor, userId);
+            PPDSDK_API.GPCVendor_SetUser(m_vendor, userId);
         }
 
         public IntPtr GetNativeVendor()

@@ -11,7 +11,7 @@ namespace MHLab.Patch.Launcher.Wpf.Serializing
         
         public string Serialize<TObject>(TObject obj) where TObject : IJsonSerializable
         {
-            return global::MHLab.Patch.Core.Serializing.JsonUtility.ToJson(obj);
+            return JsonUtility.ToJson(obj);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace MHLab.Patch.Launcher.Wpf.Serializing
         public TObject Deserialize<TObject>(string data) where TObject : IJsonSerializable
         {
             var res = Activator.CreateInstance<TObject>();
-            global::MHLab.Patch.Core.Serializing.JsonUtility.Parse(res, data);
+            JsonUtility.Parse(res, data);
 
             return res;
         }
@@ -31,7 +31,7 @@ namespace MHLab.Patch.Launcher.Wpf.Serializing
         /// </summary>
         public TObject DeserializeOn<TObject>(TObject obj, string data) where TObject : IJsonSerializable
         {
-            global::MHLab.Patch.Core.Serializing.JsonUtility.Parse(obj, data);
+            JsonUtility.Parse(obj, data);
             return obj;
         }
     }
